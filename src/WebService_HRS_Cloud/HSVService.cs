@@ -1,0 +1,1058 @@
+namespace IxneDex.BusinessLayer.WebReferences.WebService_HRS_Cloud {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="HSVSoapServiceBinding", Namespace="com.hrs.ws.hsv")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HRSResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HRSRequest))]
+    public class HSVService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback pingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvLogoutOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvBoardAvailabilitiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvBoardAvailabilitySaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvGroupsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvGroupAddOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvGroupRemoveLastOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvRatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvRateSaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvRateLockOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvCategoriesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvCategorySaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvCategoryDeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvCategoryAvailabilitiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvCategoryAvailabilitySaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvCategoryAvailabilityLockOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvChildAccommodationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvChildAccommodationsSaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvPackagePresetsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvPackagesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvPackageSaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvPackageDeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvPackageAvailabilitiesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvPackageAvailabilitySaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvPackageAvailabilityLockOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvReservationInformationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvRebatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvRebatesSaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvRebateDeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvNlraCloseoutCalendarOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback hsvNlraCloseoutCalendarSaveOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        public HSVService() {
+            this.Url = global::IxneDex.BusinessLayer.WebReferences.Properties.Settings.Default.IxneDex_BusinessLayer_WebReferences_WebService_HRS_Cloud_HSVService;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public event pingCompletedEventHandler pingCompleted;
+        
+        public event hsvLoginCompletedEventHandler hsvLoginCompleted;
+        
+        public event hsvLogoutCompletedEventHandler hsvLogoutCompleted;
+        
+        public event hsvBoardAvailabilitiesCompletedEventHandler hsvBoardAvailabilitiesCompleted;
+        
+        public event hsvBoardAvailabilitySaveCompletedEventHandler hsvBoardAvailabilitySaveCompleted;
+        
+        public event hsvGroupsCompletedEventHandler hsvGroupsCompleted;
+        
+        public event hsvGroupAddCompletedEventHandler hsvGroupAddCompleted;
+        
+        public event hsvGroupRemoveLastCompletedEventHandler hsvGroupRemoveLastCompleted;
+        
+        public event hsvRatesCompletedEventHandler hsvRatesCompleted;
+        
+        public event hsvRateSaveCompletedEventHandler hsvRateSaveCompleted;
+        
+        public event hsvRateLockCompletedEventHandler hsvRateLockCompleted;
+        
+        public event hsvCategoriesCompletedEventHandler hsvCategoriesCompleted;
+        
+        public event hsvCategorySaveCompletedEventHandler hsvCategorySaveCompleted;
+        
+        public event hsvCategoryDeleteCompletedEventHandler hsvCategoryDeleteCompleted;
+        
+        public event hsvCategoryAvailabilitiesCompletedEventHandler hsvCategoryAvailabilitiesCompleted;
+        
+        public event hsvCategoryAvailabilitySaveCompletedEventHandler hsvCategoryAvailabilitySaveCompleted;
+        
+        public event hsvCategoryAvailabilityLockCompletedEventHandler hsvCategoryAvailabilityLockCompleted;
+        
+        public event hsvChildAccommodationsCompletedEventHandler hsvChildAccommodationsCompleted;
+        
+        public event hsvChildAccommodationsSaveCompletedEventHandler hsvChildAccommodationsSaveCompleted;
+        
+        public event hsvPackagePresetsCompletedEventHandler hsvPackagePresetsCompleted;
+        
+        public event hsvPackagesCompletedEventHandler hsvPackagesCompleted;
+        
+        public event hsvPackageSaveCompletedEventHandler hsvPackageSaveCompleted;
+        
+        public event hsvPackageDeleteCompletedEventHandler hsvPackageDeleteCompleted;
+        
+        public event hsvPackageAvailabilitiesCompletedEventHandler hsvPackageAvailabilitiesCompleted;
+        
+        public event hsvPackageAvailabilitySaveCompletedEventHandler hsvPackageAvailabilitySaveCompleted;
+        
+        public event hsvPackageAvailabilityLockCompletedEventHandler hsvPackageAvailabilityLockCompleted;
+        
+        public event hsvReservationInformationCompletedEventHandler hsvReservationInformationCompleted;
+        
+        public event hsvRebatesCompletedEventHandler hsvRebatesCompleted;
+        
+        public event hsvRebatesSaveCompletedEventHandler hsvRebatesSaveCompleted;
+        
+        public event hsvRebateDeleteCompletedEventHandler hsvRebateDeleteCompleted;
+        
+        public event hsvNlraCloseoutCalendarCompletedEventHandler hsvNlraCloseoutCalendarCompleted;
+        
+        public event hsvNlraCloseoutCalendarSaveCompletedEventHandler hsvNlraCloseoutCalendarSaveCompleted;
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("pingResponse")]
+        public HRSPingResponse ping([System.Xml.Serialization.XmlElementAttribute("pingRequest")] HRSPingRequest pingRequest) {
+            object[] results = this.Invoke("ping", new object[] {
+                        pingRequest});
+            return ((HRSPingResponse)(results[0]));
+        }
+        
+        public void pingAsync(HRSPingRequest pingRequest) {
+            this.pingAsync(pingRequest, null);
+        }
+        
+        public void pingAsync(HRSPingRequest pingRequest, object userState) {
+            if ((this.pingOperationCompleted == null)) {
+                this.pingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnpingOperationCompleted);
+            }
+            this.InvokeAsync("ping", new object[] {
+                        pingRequest}, this.pingOperationCompleted, userState);
+        }
+        
+        private void OnpingOperationCompleted(object arg) {
+            if ((this.pingCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.pingCompleted(this, new pingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvLoginResponse")]
+        public HRSHSVLoginResponse hsvLogin([System.Xml.Serialization.XmlElementAttribute("hsvLoginRequest")] HRSHSVLoginRequest hsvLoginRequest) {
+            object[] results = this.Invoke("hsvLogin", new object[] {
+                        hsvLoginRequest});
+            return ((HRSHSVLoginResponse)(results[0]));
+        }
+        
+        public void hsvLoginAsync(HRSHSVLoginRequest hsvLoginRequest) {
+            this.hsvLoginAsync(hsvLoginRequest, null);
+        }
+        
+        public void hsvLoginAsync(HRSHSVLoginRequest hsvLoginRequest, object userState) {
+            if ((this.hsvLoginOperationCompleted == null)) {
+                this.hsvLoginOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvLoginOperationCompleted);
+            }
+            this.InvokeAsync("hsvLogin", new object[] {
+                        hsvLoginRequest}, this.hsvLoginOperationCompleted, userState);
+        }
+        
+        private void OnhsvLoginOperationCompleted(object arg) {
+            if ((this.hsvLoginCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvLoginCompleted(this, new hsvLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvLogoutResponse")]
+        public HRSHSVLogoutResponse hsvLogout([System.Xml.Serialization.XmlElementAttribute("hsvLogoutRequest")] HRSHSVLogoutRequest hsvLogoutRequest) {
+            object[] results = this.Invoke("hsvLogout", new object[] {
+                        hsvLogoutRequest});
+            return ((HRSHSVLogoutResponse)(results[0]));
+        }
+        
+        public void hsvLogoutAsync(HRSHSVLogoutRequest hsvLogoutRequest) {
+            this.hsvLogoutAsync(hsvLogoutRequest, null);
+        }
+        
+        public void hsvLogoutAsync(HRSHSVLogoutRequest hsvLogoutRequest, object userState) {
+            if ((this.hsvLogoutOperationCompleted == null)) {
+                this.hsvLogoutOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvLogoutOperationCompleted);
+            }
+            this.InvokeAsync("hsvLogout", new object[] {
+                        hsvLogoutRequest}, this.hsvLogoutOperationCompleted, userState);
+        }
+        
+        private void OnhsvLogoutOperationCompleted(object arg) {
+            if ((this.hsvLogoutCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvLogoutCompleted(this, new hsvLogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvBoardAvailabilitiesResponse")]
+        public HRSHSVBoardAvailabilitiesResponse hsvBoardAvailabilities([System.Xml.Serialization.XmlElementAttribute("hsvBoardAvailabilitiesRequest")] HRSHSVBoardAvailabilitiesRequest hsvBoardAvailabilitiesRequest) {
+            object[] results = this.Invoke("hsvBoardAvailabilities", new object[] {
+                        hsvBoardAvailabilitiesRequest});
+            return ((HRSHSVBoardAvailabilitiesResponse)(results[0]));
+        }
+        
+        public void hsvBoardAvailabilitiesAsync(HRSHSVBoardAvailabilitiesRequest hsvBoardAvailabilitiesRequest) {
+            this.hsvBoardAvailabilitiesAsync(hsvBoardAvailabilitiesRequest, null);
+        }
+        
+        public void hsvBoardAvailabilitiesAsync(HRSHSVBoardAvailabilitiesRequest hsvBoardAvailabilitiesRequest, object userState) {
+            if ((this.hsvBoardAvailabilitiesOperationCompleted == null)) {
+                this.hsvBoardAvailabilitiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvBoardAvailabilitiesOperationCompleted);
+            }
+            this.InvokeAsync("hsvBoardAvailabilities", new object[] {
+                        hsvBoardAvailabilitiesRequest}, this.hsvBoardAvailabilitiesOperationCompleted, userState);
+        }
+        
+        private void OnhsvBoardAvailabilitiesOperationCompleted(object arg) {
+            if ((this.hsvBoardAvailabilitiesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvBoardAvailabilitiesCompleted(this, new hsvBoardAvailabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvBoardAvailabilitySaveResponse")]
+        public HRSHSVBoardAvailabilitySaveResponse hsvBoardAvailabilitySave([System.Xml.Serialization.XmlElementAttribute("hsvBoardAvailabilitySaveRequest")] HRSHSVBoardAvailabilitySaveRequest hsvBoardAvailabilitySaveRequest) {
+            object[] results = this.Invoke("hsvBoardAvailabilitySave", new object[] {
+                        hsvBoardAvailabilitySaveRequest});
+            return ((HRSHSVBoardAvailabilitySaveResponse)(results[0]));
+        }
+        
+        public void hsvBoardAvailabilitySaveAsync(HRSHSVBoardAvailabilitySaveRequest hsvBoardAvailabilitySaveRequest) {
+            this.hsvBoardAvailabilitySaveAsync(hsvBoardAvailabilitySaveRequest, null);
+        }
+        
+        public void hsvBoardAvailabilitySaveAsync(HRSHSVBoardAvailabilitySaveRequest hsvBoardAvailabilitySaveRequest, object userState) {
+            if ((this.hsvBoardAvailabilitySaveOperationCompleted == null)) {
+                this.hsvBoardAvailabilitySaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvBoardAvailabilitySaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvBoardAvailabilitySave", new object[] {
+                        hsvBoardAvailabilitySaveRequest}, this.hsvBoardAvailabilitySaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvBoardAvailabilitySaveOperationCompleted(object arg) {
+            if ((this.hsvBoardAvailabilitySaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvBoardAvailabilitySaveCompleted(this, new hsvBoardAvailabilitySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvGroupsResponse")]
+        public HRSHSVGroupsResponse hsvGroups([System.Xml.Serialization.XmlElementAttribute("hsvGroupsRequest")] HRSHSVGroupsRequest hsvGroupsRequest) {
+            object[] results = this.Invoke("hsvGroups", new object[] {
+                        hsvGroupsRequest});
+            return ((HRSHSVGroupsResponse)(results[0]));
+        }
+        
+        public void hsvGroupsAsync(HRSHSVGroupsRequest hsvGroupsRequest) {
+            this.hsvGroupsAsync(hsvGroupsRequest, null);
+        }
+        
+        public void hsvGroupsAsync(HRSHSVGroupsRequest hsvGroupsRequest, object userState) {
+            if ((this.hsvGroupsOperationCompleted == null)) {
+                this.hsvGroupsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvGroupsOperationCompleted);
+            }
+            this.InvokeAsync("hsvGroups", new object[] {
+                        hsvGroupsRequest}, this.hsvGroupsOperationCompleted, userState);
+        }
+        
+        private void OnhsvGroupsOperationCompleted(object arg) {
+            if ((this.hsvGroupsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvGroupsCompleted(this, new hsvGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvGroupAddResponse")]
+        public HRSHSVGroupAddResponse hsvGroupAdd([System.Xml.Serialization.XmlElementAttribute("hsvGroupAddRequest")] HRSHSVGroupAddRequest hsvGroupAddRequest) {
+            object[] results = this.Invoke("hsvGroupAdd", new object[] {
+                        hsvGroupAddRequest});
+            return ((HRSHSVGroupAddResponse)(results[0]));
+        }
+        
+        public void hsvGroupAddAsync(HRSHSVGroupAddRequest hsvGroupAddRequest) {
+            this.hsvGroupAddAsync(hsvGroupAddRequest, null);
+        }
+        
+        public void hsvGroupAddAsync(HRSHSVGroupAddRequest hsvGroupAddRequest, object userState) {
+            if ((this.hsvGroupAddOperationCompleted == null)) {
+                this.hsvGroupAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvGroupAddOperationCompleted);
+            }
+            this.InvokeAsync("hsvGroupAdd", new object[] {
+                        hsvGroupAddRequest}, this.hsvGroupAddOperationCompleted, userState);
+        }
+        
+        private void OnhsvGroupAddOperationCompleted(object arg) {
+            if ((this.hsvGroupAddCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvGroupAddCompleted(this, new hsvGroupAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvGroupRemoveLastResponse")]
+        public HRSHSVGroupRemoveLastResponse hsvGroupRemoveLast([System.Xml.Serialization.XmlElementAttribute("hsvGroupRemoveLastRequest")] HRSHSVGroupRemoveLastRequest hsvGroupRemoveLastRequest) {
+            object[] results = this.Invoke("hsvGroupRemoveLast", new object[] {
+                        hsvGroupRemoveLastRequest});
+            return ((HRSHSVGroupRemoveLastResponse)(results[0]));
+        }
+        
+        public void hsvGroupRemoveLastAsync(HRSHSVGroupRemoveLastRequest hsvGroupRemoveLastRequest) {
+            this.hsvGroupRemoveLastAsync(hsvGroupRemoveLastRequest, null);
+        }
+        
+        public void hsvGroupRemoveLastAsync(HRSHSVGroupRemoveLastRequest hsvGroupRemoveLastRequest, object userState) {
+            if ((this.hsvGroupRemoveLastOperationCompleted == null)) {
+                this.hsvGroupRemoveLastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvGroupRemoveLastOperationCompleted);
+            }
+            this.InvokeAsync("hsvGroupRemoveLast", new object[] {
+                        hsvGroupRemoveLastRequest}, this.hsvGroupRemoveLastOperationCompleted, userState);
+        }
+        
+        private void OnhsvGroupRemoveLastOperationCompleted(object arg) {
+            if ((this.hsvGroupRemoveLastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvGroupRemoveLastCompleted(this, new hsvGroupRemoveLastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvRatesResponse")]
+        public HRSHSVRatesResponse hsvRates([System.Xml.Serialization.XmlElementAttribute("hsvRatesRequest")] HRSHSVRatesRequest hsvRatesRequest) {
+            object[] results = this.Invoke("hsvRates", new object[] {
+                        hsvRatesRequest});
+            return ((HRSHSVRatesResponse)(results[0]));
+        }
+        
+        public void hsvRatesAsync(HRSHSVRatesRequest hsvRatesRequest) {
+            this.hsvRatesAsync(hsvRatesRequest, null);
+        }
+        
+        public void hsvRatesAsync(HRSHSVRatesRequest hsvRatesRequest, object userState) {
+            if ((this.hsvRatesOperationCompleted == null)) {
+                this.hsvRatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvRatesOperationCompleted);
+            }
+            this.InvokeAsync("hsvRates", new object[] {
+                        hsvRatesRequest}, this.hsvRatesOperationCompleted, userState);
+        }
+        
+        private void OnhsvRatesOperationCompleted(object arg) {
+            if ((this.hsvRatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvRatesCompleted(this, new hsvRatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvRateSaveResponse")]
+        public HRSHSVRateSaveResponse hsvRateSave([System.Xml.Serialization.XmlElementAttribute("hsvRateSaveRequest")] HRSHSVRateSaveRequest hsvRateSaveRequest) {
+            object[] results = this.Invoke("hsvRateSave", new object[] {
+                        hsvRateSaveRequest});
+            return ((HRSHSVRateSaveResponse)(results[0]));
+        }
+        
+        public void hsvRateSaveAsync(HRSHSVRateSaveRequest hsvRateSaveRequest) {
+            this.hsvRateSaveAsync(hsvRateSaveRequest, null);
+        }
+        
+        public void hsvRateSaveAsync(HRSHSVRateSaveRequest hsvRateSaveRequest, object userState) {
+            if ((this.hsvRateSaveOperationCompleted == null)) {
+                this.hsvRateSaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvRateSaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvRateSave", new object[] {
+                        hsvRateSaveRequest}, this.hsvRateSaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvRateSaveOperationCompleted(object arg) {
+            if ((this.hsvRateSaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvRateSaveCompleted(this, new hsvRateSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvRateLockResponse")]
+        public HRSHSVRateLockResponse hsvRateLock([System.Xml.Serialization.XmlElementAttribute("hsvRateLockRequest")] HRSHSVRateLockRequest hsvRateLockRequest) {
+            object[] results = this.Invoke("hsvRateLock", new object[] {
+                        hsvRateLockRequest});
+            return ((HRSHSVRateLockResponse)(results[0]));
+        }
+        
+        public void hsvRateLockAsync(HRSHSVRateLockRequest hsvRateLockRequest) {
+            this.hsvRateLockAsync(hsvRateLockRequest, null);
+        }
+        
+        public void hsvRateLockAsync(HRSHSVRateLockRequest hsvRateLockRequest, object userState) {
+            if ((this.hsvRateLockOperationCompleted == null)) {
+                this.hsvRateLockOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvRateLockOperationCompleted);
+            }
+            this.InvokeAsync("hsvRateLock", new object[] {
+                        hsvRateLockRequest}, this.hsvRateLockOperationCompleted, userState);
+        }
+        
+        private void OnhsvRateLockOperationCompleted(object arg) {
+            if ((this.hsvRateLockCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvRateLockCompleted(this, new hsvRateLockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvCategoriesResponse")]
+        public HRSHSVCategoriesResponse hsvCategories([System.Xml.Serialization.XmlElementAttribute("hsvCategoriesRequest")] HRSHSVCategoriesRequest hsvCategoriesRequest) {
+            object[] results = this.Invoke("hsvCategories", new object[] {
+                        hsvCategoriesRequest});
+            return ((HRSHSVCategoriesResponse)(results[0]));
+        }
+        
+        public void hsvCategoriesAsync(HRSHSVCategoriesRequest hsvCategoriesRequest) {
+            this.hsvCategoriesAsync(hsvCategoriesRequest, null);
+        }
+        
+        public void hsvCategoriesAsync(HRSHSVCategoriesRequest hsvCategoriesRequest, object userState) {
+            if ((this.hsvCategoriesOperationCompleted == null)) {
+                this.hsvCategoriesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvCategoriesOperationCompleted);
+            }
+            this.InvokeAsync("hsvCategories", new object[] {
+                        hsvCategoriesRequest}, this.hsvCategoriesOperationCompleted, userState);
+        }
+        
+        private void OnhsvCategoriesOperationCompleted(object arg) {
+            if ((this.hsvCategoriesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvCategoriesCompleted(this, new hsvCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvCategorySaveResponse")]
+        public HRSHSVCategorySaveResponse hsvCategorySave([System.Xml.Serialization.XmlElementAttribute("hsvCategorySaveRequest")] HRSHSVCategorySaveRequest hsvCategorySaveRequest) {
+            object[] results = this.Invoke("hsvCategorySave", new object[] {
+                        hsvCategorySaveRequest});
+            return ((HRSHSVCategorySaveResponse)(results[0]));
+        }
+        
+        public void hsvCategorySaveAsync(HRSHSVCategorySaveRequest hsvCategorySaveRequest) {
+            this.hsvCategorySaveAsync(hsvCategorySaveRequest, null);
+        }
+        
+        public void hsvCategorySaveAsync(HRSHSVCategorySaveRequest hsvCategorySaveRequest, object userState) {
+            if ((this.hsvCategorySaveOperationCompleted == null)) {
+                this.hsvCategorySaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvCategorySaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvCategorySave", new object[] {
+                        hsvCategorySaveRequest}, this.hsvCategorySaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvCategorySaveOperationCompleted(object arg) {
+            if ((this.hsvCategorySaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvCategorySaveCompleted(this, new hsvCategorySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvCategoryDeleteResponse")]
+        public HRSHSVCategoryDeleteResponse hsvCategoryDelete([System.Xml.Serialization.XmlElementAttribute("hsvCategoryDeleteRequest")] HRSHSVCategoryDeleteRequest hsvCategoryDeleteRequest) {
+            object[] results = this.Invoke("hsvCategoryDelete", new object[] {
+                        hsvCategoryDeleteRequest});
+            return ((HRSHSVCategoryDeleteResponse)(results[0]));
+        }
+        
+        public void hsvCategoryDeleteAsync(HRSHSVCategoryDeleteRequest hsvCategoryDeleteRequest) {
+            this.hsvCategoryDeleteAsync(hsvCategoryDeleteRequest, null);
+        }
+        
+        public void hsvCategoryDeleteAsync(HRSHSVCategoryDeleteRequest hsvCategoryDeleteRequest, object userState) {
+            if ((this.hsvCategoryDeleteOperationCompleted == null)) {
+                this.hsvCategoryDeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvCategoryDeleteOperationCompleted);
+            }
+            this.InvokeAsync("hsvCategoryDelete", new object[] {
+                        hsvCategoryDeleteRequest}, this.hsvCategoryDeleteOperationCompleted, userState);
+        }
+        
+        private void OnhsvCategoryDeleteOperationCompleted(object arg) {
+            if ((this.hsvCategoryDeleteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvCategoryDeleteCompleted(this, new hsvCategoryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvCategoryAvailabilitiesResponse")]
+        public HRSHSVCategoryAvailabilitiesResponse hsvCategoryAvailabilities([System.Xml.Serialization.XmlElementAttribute("hsvCategoryAvailabilitiesRequest")] HRSHSVCategoryAvailabilitiesRequest hsvCategoryAvailabilitiesRequest) {
+            object[] results = this.Invoke("hsvCategoryAvailabilities", new object[] {
+                        hsvCategoryAvailabilitiesRequest});
+            return ((HRSHSVCategoryAvailabilitiesResponse)(results[0]));
+        }
+        
+        public void hsvCategoryAvailabilitiesAsync(HRSHSVCategoryAvailabilitiesRequest hsvCategoryAvailabilitiesRequest) {
+            this.hsvCategoryAvailabilitiesAsync(hsvCategoryAvailabilitiesRequest, null);
+        }
+        
+        public void hsvCategoryAvailabilitiesAsync(HRSHSVCategoryAvailabilitiesRequest hsvCategoryAvailabilitiesRequest, object userState) {
+            if ((this.hsvCategoryAvailabilitiesOperationCompleted == null)) {
+                this.hsvCategoryAvailabilitiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvCategoryAvailabilitiesOperationCompleted);
+            }
+            this.InvokeAsync("hsvCategoryAvailabilities", new object[] {
+                        hsvCategoryAvailabilitiesRequest}, this.hsvCategoryAvailabilitiesOperationCompleted, userState);
+        }
+        
+        private void OnhsvCategoryAvailabilitiesOperationCompleted(object arg) {
+            if ((this.hsvCategoryAvailabilitiesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvCategoryAvailabilitiesCompleted(this, new hsvCategoryAvailabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvCategoryAvailabilitySaveResponse")]
+        public HRSHSVCategoryAvailabilitySaveResponse hsvCategoryAvailabilitySave([System.Xml.Serialization.XmlElementAttribute("hsvCategoryAvailabilitySaveRequest")] HRSHSVCategoryAvailabilitySaveRequest hsvCategoryAvailabilitySaveRequest) {
+            object[] results = this.Invoke("hsvCategoryAvailabilitySave", new object[] {
+                        hsvCategoryAvailabilitySaveRequest});
+            return ((HRSHSVCategoryAvailabilitySaveResponse)(results[0]));
+        }
+        
+        public void hsvCategoryAvailabilitySaveAsync(HRSHSVCategoryAvailabilitySaveRequest hsvCategoryAvailabilitySaveRequest) {
+            this.hsvCategoryAvailabilitySaveAsync(hsvCategoryAvailabilitySaveRequest, null);
+        }
+        
+        public void hsvCategoryAvailabilitySaveAsync(HRSHSVCategoryAvailabilitySaveRequest hsvCategoryAvailabilitySaveRequest, object userState) {
+            if ((this.hsvCategoryAvailabilitySaveOperationCompleted == null)) {
+                this.hsvCategoryAvailabilitySaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvCategoryAvailabilitySaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvCategoryAvailabilitySave", new object[] {
+                        hsvCategoryAvailabilitySaveRequest}, this.hsvCategoryAvailabilitySaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvCategoryAvailabilitySaveOperationCompleted(object arg) {
+            if ((this.hsvCategoryAvailabilitySaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvCategoryAvailabilitySaveCompleted(this, new hsvCategoryAvailabilitySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvCategoryAvailabilityLockResponse")]
+        public HRSHSVCategoryAvailabilityLockResponse hsvCategoryAvailabilityLock([System.Xml.Serialization.XmlElementAttribute("hsvCategoryAvailabilityLockRequest")] HRSHSVCategoryAvailabilityLockRequest hsvCategoryAvailabilityLockRequest) {
+            object[] results = this.Invoke("hsvCategoryAvailabilityLock", new object[] {
+                        hsvCategoryAvailabilityLockRequest});
+            return ((HRSHSVCategoryAvailabilityLockResponse)(results[0]));
+        }
+        
+        public void hsvCategoryAvailabilityLockAsync(HRSHSVCategoryAvailabilityLockRequest hsvCategoryAvailabilityLockRequest) {
+            this.hsvCategoryAvailabilityLockAsync(hsvCategoryAvailabilityLockRequest, null);
+        }
+        
+        public void hsvCategoryAvailabilityLockAsync(HRSHSVCategoryAvailabilityLockRequest hsvCategoryAvailabilityLockRequest, object userState) {
+            if ((this.hsvCategoryAvailabilityLockOperationCompleted == null)) {
+                this.hsvCategoryAvailabilityLockOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvCategoryAvailabilityLockOperationCompleted);
+            }
+            this.InvokeAsync("hsvCategoryAvailabilityLock", new object[] {
+                        hsvCategoryAvailabilityLockRequest}, this.hsvCategoryAvailabilityLockOperationCompleted, userState);
+        }
+        
+        private void OnhsvCategoryAvailabilityLockOperationCompleted(object arg) {
+            if ((this.hsvCategoryAvailabilityLockCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvCategoryAvailabilityLockCompleted(this, new hsvCategoryAvailabilityLockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvChildAccommodationsResponse")]
+        public HRSHSVChildAccommodationsResponse hsvChildAccommodations([System.Xml.Serialization.XmlElementAttribute("hsvChildAccommodationsRequest")] HRSHSVChildAccommodationsRequest hsvChildAccommodationsRequest) {
+            object[] results = this.Invoke("hsvChildAccommodations", new object[] {
+                        hsvChildAccommodationsRequest});
+            return ((HRSHSVChildAccommodationsResponse)(results[0]));
+        }
+        
+        public void hsvChildAccommodationsAsync(HRSHSVChildAccommodationsRequest hsvChildAccommodationsRequest) {
+            this.hsvChildAccommodationsAsync(hsvChildAccommodationsRequest, null);
+        }
+        
+        public void hsvChildAccommodationsAsync(HRSHSVChildAccommodationsRequest hsvChildAccommodationsRequest, object userState) {
+            if ((this.hsvChildAccommodationsOperationCompleted == null)) {
+                this.hsvChildAccommodationsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvChildAccommodationsOperationCompleted);
+            }
+            this.InvokeAsync("hsvChildAccommodations", new object[] {
+                        hsvChildAccommodationsRequest}, this.hsvChildAccommodationsOperationCompleted, userState);
+        }
+        
+        private void OnhsvChildAccommodationsOperationCompleted(object arg) {
+            if ((this.hsvChildAccommodationsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvChildAccommodationsCompleted(this, new hsvChildAccommodationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvChildAccommodationsSaveResponse")]
+        public HRSHSVChildAccommodationsSaveResponse hsvChildAccommodationsSave([System.Xml.Serialization.XmlElementAttribute("hsvChildAccommodationsSaveRequest")] HRSHSVChildAccommodationsSaveRequest hsvChildAccommodationsSaveRequest) {
+            object[] results = this.Invoke("hsvChildAccommodationsSave", new object[] {
+                        hsvChildAccommodationsSaveRequest});
+            return ((HRSHSVChildAccommodationsSaveResponse)(results[0]));
+        }
+        
+        public void hsvChildAccommodationsSaveAsync(HRSHSVChildAccommodationsSaveRequest hsvChildAccommodationsSaveRequest) {
+            this.hsvChildAccommodationsSaveAsync(hsvChildAccommodationsSaveRequest, null);
+        }
+        
+        public void hsvChildAccommodationsSaveAsync(HRSHSVChildAccommodationsSaveRequest hsvChildAccommodationsSaveRequest, object userState) {
+            if ((this.hsvChildAccommodationsSaveOperationCompleted == null)) {
+                this.hsvChildAccommodationsSaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvChildAccommodationsSaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvChildAccommodationsSave", new object[] {
+                        hsvChildAccommodationsSaveRequest}, this.hsvChildAccommodationsSaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvChildAccommodationsSaveOperationCompleted(object arg) {
+            if ((this.hsvChildAccommodationsSaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvChildAccommodationsSaveCompleted(this, new hsvChildAccommodationsSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvPackagePresetsResponse")]
+        public HRSHSVPackagePresetsResponse hsvPackagePresets([System.Xml.Serialization.XmlElementAttribute("hsvPackagePresetsRequest")] HRSHSVPackagePresetsRequest hsvPackagePresetsRequest) {
+            object[] results = this.Invoke("hsvPackagePresets", new object[] {
+                        hsvPackagePresetsRequest});
+            return ((HRSHSVPackagePresetsResponse)(results[0]));
+        }
+        
+        public void hsvPackagePresetsAsync(HRSHSVPackagePresetsRequest hsvPackagePresetsRequest) {
+            this.hsvPackagePresetsAsync(hsvPackagePresetsRequest, null);
+        }
+        
+        public void hsvPackagePresetsAsync(HRSHSVPackagePresetsRequest hsvPackagePresetsRequest, object userState) {
+            if ((this.hsvPackagePresetsOperationCompleted == null)) {
+                this.hsvPackagePresetsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvPackagePresetsOperationCompleted);
+            }
+            this.InvokeAsync("hsvPackagePresets", new object[] {
+                        hsvPackagePresetsRequest}, this.hsvPackagePresetsOperationCompleted, userState);
+        }
+        
+        private void OnhsvPackagePresetsOperationCompleted(object arg) {
+            if ((this.hsvPackagePresetsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvPackagePresetsCompleted(this, new hsvPackagePresetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvPackagesResponse")]
+        public HRSHSVPackagesResponse hsvPackages([System.Xml.Serialization.XmlElementAttribute("hsvPackagesRequest")] HRSHSVPackagesRequest hsvPackagesRequest) {
+            object[] results = this.Invoke("hsvPackages", new object[] {
+                        hsvPackagesRequest});
+            return ((HRSHSVPackagesResponse)(results[0]));
+        }
+        
+        public void hsvPackagesAsync(HRSHSVPackagesRequest hsvPackagesRequest) {
+            this.hsvPackagesAsync(hsvPackagesRequest, null);
+        }
+        
+        public void hsvPackagesAsync(HRSHSVPackagesRequest hsvPackagesRequest, object userState) {
+            if ((this.hsvPackagesOperationCompleted == null)) {
+                this.hsvPackagesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvPackagesOperationCompleted);
+            }
+            this.InvokeAsync("hsvPackages", new object[] {
+                        hsvPackagesRequest}, this.hsvPackagesOperationCompleted, userState);
+        }
+        
+        private void OnhsvPackagesOperationCompleted(object arg) {
+            if ((this.hsvPackagesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvPackagesCompleted(this, new hsvPackagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvPackageSaveResponse")]
+        public HRSHSVPackageSaveResponse hsvPackageSave([System.Xml.Serialization.XmlElementAttribute("hsvPackageSaveRequest")] HRSHSVPackageSaveRequest hsvPackageSaveRequest) {
+            object[] results = this.Invoke("hsvPackageSave", new object[] {
+                        hsvPackageSaveRequest});
+            return ((HRSHSVPackageSaveResponse)(results[0]));
+        }
+        
+        public void hsvPackageSaveAsync(HRSHSVPackageSaveRequest hsvPackageSaveRequest) {
+            this.hsvPackageSaveAsync(hsvPackageSaveRequest, null);
+        }
+        
+        public void hsvPackageSaveAsync(HRSHSVPackageSaveRequest hsvPackageSaveRequest, object userState) {
+            if ((this.hsvPackageSaveOperationCompleted == null)) {
+                this.hsvPackageSaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvPackageSaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvPackageSave", new object[] {
+                        hsvPackageSaveRequest}, this.hsvPackageSaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvPackageSaveOperationCompleted(object arg) {
+            if ((this.hsvPackageSaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvPackageSaveCompleted(this, new hsvPackageSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvPackageDeleteResponse")]
+        public HRSHSVPackageDeleteResponse hsvPackageDelete([System.Xml.Serialization.XmlElementAttribute("hsvPackageDeleteRequest")] HRSHSVPackageDeleteRequest hsvPackageDeleteRequest) {
+            object[] results = this.Invoke("hsvPackageDelete", new object[] {
+                        hsvPackageDeleteRequest});
+            return ((HRSHSVPackageDeleteResponse)(results[0]));
+        }
+        
+        public void hsvPackageDeleteAsync(HRSHSVPackageDeleteRequest hsvPackageDeleteRequest) {
+            this.hsvPackageDeleteAsync(hsvPackageDeleteRequest, null);
+        }
+        
+        public void hsvPackageDeleteAsync(HRSHSVPackageDeleteRequest hsvPackageDeleteRequest, object userState) {
+            if ((this.hsvPackageDeleteOperationCompleted == null)) {
+                this.hsvPackageDeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvPackageDeleteOperationCompleted);
+            }
+            this.InvokeAsync("hsvPackageDelete", new object[] {
+                        hsvPackageDeleteRequest}, this.hsvPackageDeleteOperationCompleted, userState);
+        }
+        
+        private void OnhsvPackageDeleteOperationCompleted(object arg) {
+            if ((this.hsvPackageDeleteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvPackageDeleteCompleted(this, new hsvPackageDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvPackageAvailabilitiesResponse")]
+        public HRSHSVPackageAvailabilitiesResponse hsvPackageAvailabilities([System.Xml.Serialization.XmlElementAttribute("hsvPackageAvailabilitiesRequest")] HRSHSVPackageAvailabilitiesRequest hsvPackageAvailabilitiesRequest) {
+            object[] results = this.Invoke("hsvPackageAvailabilities", new object[] {
+                        hsvPackageAvailabilitiesRequest});
+            return ((HRSHSVPackageAvailabilitiesResponse)(results[0]));
+        }
+        
+        public void hsvPackageAvailabilitiesAsync(HRSHSVPackageAvailabilitiesRequest hsvPackageAvailabilitiesRequest) {
+            this.hsvPackageAvailabilitiesAsync(hsvPackageAvailabilitiesRequest, null);
+        }
+        
+        public void hsvPackageAvailabilitiesAsync(HRSHSVPackageAvailabilitiesRequest hsvPackageAvailabilitiesRequest, object userState) {
+            if ((this.hsvPackageAvailabilitiesOperationCompleted == null)) {
+                this.hsvPackageAvailabilitiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvPackageAvailabilitiesOperationCompleted);
+            }
+            this.InvokeAsync("hsvPackageAvailabilities", new object[] {
+                        hsvPackageAvailabilitiesRequest}, this.hsvPackageAvailabilitiesOperationCompleted, userState);
+        }
+        
+        private void OnhsvPackageAvailabilitiesOperationCompleted(object arg) {
+            if ((this.hsvPackageAvailabilitiesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvPackageAvailabilitiesCompleted(this, new hsvPackageAvailabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvPackageAvailabilitySaveResponse")]
+        public HRSHSVPackageAvailabilitySaveResponse hsvPackageAvailabilitySave([System.Xml.Serialization.XmlElementAttribute("hsvPackageAvailabilitySaveRequest")] HRSHSVPackageAvailabilitySaveRequest hsvPackageAvailabilitySaveRequest) {
+            object[] results = this.Invoke("hsvPackageAvailabilitySave", new object[] {
+                        hsvPackageAvailabilitySaveRequest});
+            return ((HRSHSVPackageAvailabilitySaveResponse)(results[0]));
+        }
+        
+        public void hsvPackageAvailabilitySaveAsync(HRSHSVPackageAvailabilitySaveRequest hsvPackageAvailabilitySaveRequest) {
+            this.hsvPackageAvailabilitySaveAsync(hsvPackageAvailabilitySaveRequest, null);
+        }
+        
+        public void hsvPackageAvailabilitySaveAsync(HRSHSVPackageAvailabilitySaveRequest hsvPackageAvailabilitySaveRequest, object userState) {
+            if ((this.hsvPackageAvailabilitySaveOperationCompleted == null)) {
+                this.hsvPackageAvailabilitySaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvPackageAvailabilitySaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvPackageAvailabilitySave", new object[] {
+                        hsvPackageAvailabilitySaveRequest}, this.hsvPackageAvailabilitySaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvPackageAvailabilitySaveOperationCompleted(object arg) {
+            if ((this.hsvPackageAvailabilitySaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvPackageAvailabilitySaveCompleted(this, new hsvPackageAvailabilitySaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvPackageAvailabilityLockResponse")]
+        public HRSHSVPackageAvailabilityLockResponse hsvPackageAvailabilityLock([System.Xml.Serialization.XmlElementAttribute("hsvPackageAvailabilityLockRequest")] HRSHSVPackageAvailabilityLockRequest hsvPackageAvailabilityLockRequest) {
+            object[] results = this.Invoke("hsvPackageAvailabilityLock", new object[] {
+                        hsvPackageAvailabilityLockRequest});
+            return ((HRSHSVPackageAvailabilityLockResponse)(results[0]));
+        }
+        
+        public void hsvPackageAvailabilityLockAsync(HRSHSVPackageAvailabilityLockRequest hsvPackageAvailabilityLockRequest) {
+            this.hsvPackageAvailabilityLockAsync(hsvPackageAvailabilityLockRequest, null);
+        }
+        
+        public void hsvPackageAvailabilityLockAsync(HRSHSVPackageAvailabilityLockRequest hsvPackageAvailabilityLockRequest, object userState) {
+            if ((this.hsvPackageAvailabilityLockOperationCompleted == null)) {
+                this.hsvPackageAvailabilityLockOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvPackageAvailabilityLockOperationCompleted);
+            }
+            this.InvokeAsync("hsvPackageAvailabilityLock", new object[] {
+                        hsvPackageAvailabilityLockRequest}, this.hsvPackageAvailabilityLockOperationCompleted, userState);
+        }
+        
+        private void OnhsvPackageAvailabilityLockOperationCompleted(object arg) {
+            if ((this.hsvPackageAvailabilityLockCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvPackageAvailabilityLockCompleted(this, new hsvPackageAvailabilityLockCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvReservationInformationResponse")]
+        public HRSHSVReservationInformationResponse hsvReservationInformation([System.Xml.Serialization.XmlElementAttribute("hsvReservationInformationRequest")] HRSHSVReservationInformationRequest hsvReservationInformationRequest) {
+            object[] results = this.Invoke("hsvReservationInformation", new object[] {
+                        hsvReservationInformationRequest});
+            return ((HRSHSVReservationInformationResponse)(results[0]));
+        }
+        
+        public void hsvReservationInformationAsync(HRSHSVReservationInformationRequest hsvReservationInformationRequest) {
+            this.hsvReservationInformationAsync(hsvReservationInformationRequest, null);
+        }
+        
+        public void hsvReservationInformationAsync(HRSHSVReservationInformationRequest hsvReservationInformationRequest, object userState) {
+            if ((this.hsvReservationInformationOperationCompleted == null)) {
+                this.hsvReservationInformationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvReservationInformationOperationCompleted);
+            }
+            this.InvokeAsync("hsvReservationInformation", new object[] {
+                        hsvReservationInformationRequest}, this.hsvReservationInformationOperationCompleted, userState);
+        }
+        
+        private void OnhsvReservationInformationOperationCompleted(object arg) {
+            if ((this.hsvReservationInformationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvReservationInformationCompleted(this, new hsvReservationInformationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvRebatesResponse")]
+        public HRSHSVRebatesResponse hsvRebates([System.Xml.Serialization.XmlElementAttribute("hsvRebatesRequest")] HRSHSVRebatesRequest hsvRebatesRequest) {
+            object[] results = this.Invoke("hsvRebates", new object[] {
+                        hsvRebatesRequest});
+            return ((HRSHSVRebatesResponse)(results[0]));
+        }
+        
+        public void hsvRebatesAsync(HRSHSVRebatesRequest hsvRebatesRequest) {
+            this.hsvRebatesAsync(hsvRebatesRequest, null);
+        }
+        
+        public void hsvRebatesAsync(HRSHSVRebatesRequest hsvRebatesRequest, object userState) {
+            if ((this.hsvRebatesOperationCompleted == null)) {
+                this.hsvRebatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvRebatesOperationCompleted);
+            }
+            this.InvokeAsync("hsvRebates", new object[] {
+                        hsvRebatesRequest}, this.hsvRebatesOperationCompleted, userState);
+        }
+        
+        private void OnhsvRebatesOperationCompleted(object arg) {
+            if ((this.hsvRebatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvRebatesCompleted(this, new hsvRebatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvRebatesSaveResponse")]
+        public HRSHSVRebatesSaveResponse hsvRebatesSave([System.Xml.Serialization.XmlElementAttribute("hsvRebatesSaveRequest")] HRSHSVRebatesSaveRequest hsvRebatesSaveRequest) {
+            object[] results = this.Invoke("hsvRebatesSave", new object[] {
+                        hsvRebatesSaveRequest});
+            return ((HRSHSVRebatesSaveResponse)(results[0]));
+        }
+        
+        public void hsvRebatesSaveAsync(HRSHSVRebatesSaveRequest hsvRebatesSaveRequest) {
+            this.hsvRebatesSaveAsync(hsvRebatesSaveRequest, null);
+        }
+        
+        public void hsvRebatesSaveAsync(HRSHSVRebatesSaveRequest hsvRebatesSaveRequest, object userState) {
+            if ((this.hsvRebatesSaveOperationCompleted == null)) {
+                this.hsvRebatesSaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvRebatesSaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvRebatesSave", new object[] {
+                        hsvRebatesSaveRequest}, this.hsvRebatesSaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvRebatesSaveOperationCompleted(object arg) {
+            if ((this.hsvRebatesSaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvRebatesSaveCompleted(this, new hsvRebatesSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvRebateDeleteResponse")]
+        public HRSHSVRebateDeleteResponse hsvRebateDelete([System.Xml.Serialization.XmlElementAttribute("hsvRebateDeleteRequest")] HRSHSVRebateDeleteRequest hsvRebateDeleteRequest) {
+            object[] results = this.Invoke("hsvRebateDelete", new object[] {
+                        hsvRebateDeleteRequest});
+            return ((HRSHSVRebateDeleteResponse)(results[0]));
+        }
+        
+        public void hsvRebateDeleteAsync(HRSHSVRebateDeleteRequest hsvRebateDeleteRequest) {
+            this.hsvRebateDeleteAsync(hsvRebateDeleteRequest, null);
+        }
+        
+        public void hsvRebateDeleteAsync(HRSHSVRebateDeleteRequest hsvRebateDeleteRequest, object userState) {
+            if ((this.hsvRebateDeleteOperationCompleted == null)) {
+                this.hsvRebateDeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvRebateDeleteOperationCompleted);
+            }
+            this.InvokeAsync("hsvRebateDelete", new object[] {
+                        hsvRebateDeleteRequest}, this.hsvRebateDeleteOperationCompleted, userState);
+        }
+        
+        private void OnhsvRebateDeleteOperationCompleted(object arg) {
+            if ((this.hsvRebateDeleteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvRebateDeleteCompleted(this, new hsvRebateDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvNlraCloseoutCalendarResponse")]
+        public HRSHSVNlraCloseoutCalendarResponse hsvNlraCloseoutCalendar([System.Xml.Serialization.XmlElementAttribute("hsvNlraCloseoutCalendarRequest")] HRSHSVNlraCloseoutCalendarRequest hsvNlraCloseoutCalendarRequest) {
+            object[] results = this.Invoke("hsvNlraCloseoutCalendar", new object[] {
+                        hsvNlraCloseoutCalendarRequest});
+            return ((HRSHSVNlraCloseoutCalendarResponse)(results[0]));
+        }
+        
+        public void hsvNlraCloseoutCalendarAsync(HRSHSVNlraCloseoutCalendarRequest hsvNlraCloseoutCalendarRequest) {
+            this.hsvNlraCloseoutCalendarAsync(hsvNlraCloseoutCalendarRequest, null);
+        }
+        
+        public void hsvNlraCloseoutCalendarAsync(HRSHSVNlraCloseoutCalendarRequest hsvNlraCloseoutCalendarRequest, object userState) {
+            if ((this.hsvNlraCloseoutCalendarOperationCompleted == null)) {
+                this.hsvNlraCloseoutCalendarOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvNlraCloseoutCalendarOperationCompleted);
+            }
+            this.InvokeAsync("hsvNlraCloseoutCalendar", new object[] {
+                        hsvNlraCloseoutCalendarRequest}, this.hsvNlraCloseoutCalendarOperationCompleted, userState);
+        }
+        
+        private void OnhsvNlraCloseoutCalendarOperationCompleted(object arg) {
+            if ((this.hsvNlraCloseoutCalendarCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvNlraCloseoutCalendarCompleted(this, new hsvNlraCloseoutCalendarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="com.hrs.ws.hsv", ResponseNamespace="com.hrs.ws.hsv", Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [return: System.Xml.Serialization.XmlElementAttribute("hsvNlraCloseoutCalendarSaveResponse")]
+        public HRSHSVNlraCloseoutCalendarSaveResponse hsvNlraCloseoutCalendarSave([System.Xml.Serialization.XmlElementAttribute("hsvNlraCloseoutCalendarSaveRequest")] HRSHSVNlraCloseoutCalendarSaveRequest hsvNlraCloseoutCalendarSaveRequest) {
+            object[] results = this.Invoke("hsvNlraCloseoutCalendarSave", new object[] {
+                        hsvNlraCloseoutCalendarSaveRequest});
+            return ((HRSHSVNlraCloseoutCalendarSaveResponse)(results[0]));
+        }
+        
+        public void hsvNlraCloseoutCalendarSaveAsync(HRSHSVNlraCloseoutCalendarSaveRequest hsvNlraCloseoutCalendarSaveRequest) {
+            this.hsvNlraCloseoutCalendarSaveAsync(hsvNlraCloseoutCalendarSaveRequest, null);
+        }
+        
+        public void hsvNlraCloseoutCalendarSaveAsync(HRSHSVNlraCloseoutCalendarSaveRequest hsvNlraCloseoutCalendarSaveRequest, object userState) {
+            if ((this.hsvNlraCloseoutCalendarSaveOperationCompleted == null)) {
+                this.hsvNlraCloseoutCalendarSaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhsvNlraCloseoutCalendarSaveOperationCompleted);
+            }
+            this.InvokeAsync("hsvNlraCloseoutCalendarSave", new object[] {
+                        hsvNlraCloseoutCalendarSaveRequest}, this.hsvNlraCloseoutCalendarSaveOperationCompleted, userState);
+        }
+        
+        private void OnhsvNlraCloseoutCalendarSaveOperationCompleted(object arg) {
+            if ((this.hsvNlraCloseoutCalendarSaveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.hsvNlraCloseoutCalendarSaveCompleted(this, new hsvNlraCloseoutCalendarSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+    }
+}
