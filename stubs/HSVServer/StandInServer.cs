@@ -60,7 +60,8 @@ namespace HSVServer {
             } catch (Exception e) {
                 content = new XElement(Soap + "Fault",
                     new XElement("faultcode", "soap:Client"),
-                    new XElement("faultstring", e.Message));
+                    new XElement("faultstring", e.Message),
+                    new XElement("detail"));
                 context.Response.StatusCode = 500;
             }
             var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", content));

@@ -81,6 +81,8 @@ namespace WebReferences.Tests {
             Assert.Null(stored.doubleRoom);
             Assert.True(stored.weekendRateExtension.arrivalDays.friday);
             Assert.True(stored.seasonRateExtension.arrivalDays.monday);
+            // A save with no rate can't be processed: a SOAP fault on the body, not on a header.
+            Assert.Throws<SoapException>(() => service.hsvRateSave(new HRSHSVRateSaveRequest { sessionKey = key }));
         }
 
         [Fact]
